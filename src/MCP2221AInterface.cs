@@ -2,7 +2,6 @@ using Smdn.Devices.MCP2221;
 using System;
 using System.Collections.Generic;
 using System.Device.Gpio;
-using System.Diagnostics.Metrics;
 using System.Linq;
 
 namespace Veni
@@ -114,7 +113,7 @@ namespace Veni
                 if (adapter is not null)
                 {
                     // write Reg address
-                    adapter.I2C.Write((I2CAddress)I2CDeviceAddress, new ReadOnlySpan<byte>(in regAddr));
+                    adapter.I2C.Write((I2CAddress)I2CDeviceAddress, new byte[] { regAddr }, 0, 1);
 
                     // call I2C read
                     adapter.I2C.Read((I2CAddress)I2CDeviceAddress, readData, 0, numOfReads);

@@ -1,0 +1,13 @@
+namespace Veni
+{
+    internal static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new _MainForm());
+        }
+    }
+}

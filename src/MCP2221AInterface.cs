@@ -33,9 +33,11 @@ namespace Veni
         {
             try
             {
+                // A reconnect closes the adapter opened before it.
+                adapter?.Dispose();
                 adapter = MCP2221.Open();
                 // Marked connected before GP0 is configured, so if that configuration throws, the
-                // catch resets the flag.
+                // catch resets the flag and closes the adapter.
                 isConnected = true;
 
                 // set blinky as GPIO to avoid disrupting development
@@ -45,6 +47,7 @@ namespace Veni
             }
             catch
             {
+                adapter?.Dispose();
                 isConnected = false;
                 return false;
             }

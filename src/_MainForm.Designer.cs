@@ -404,6 +404,11 @@ namespace Veni
             this.numUpDownSideBarI2C_WriteAddr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.numUpDownSideBarI2C_WriteAddr.Hexadecimal = true;
             this.numUpDownSideBarI2C_WriteAddr.Location = new System.Drawing.Point(153, 14);
+            this.numUpDownSideBarI2C_WriteAddr.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
             this.numUpDownSideBarI2C_WriteAddr.Name = "numUpDownSideBarI2C_WriteAddr";
             this.numUpDownSideBarI2C_WriteAddr.Size = new System.Drawing.Size(40, 23);
             this.numUpDownSideBarI2C_WriteAddr.TabIndex = 9;

@@ -539,16 +539,17 @@ namespace Veni
                     // Clear script if previously imported a script
                     int lineNum = 0;
                     // The earlier script is cleared before parsing, so a file that fails part way
-                    // leaves only the lines read before the error.
+                    // leaves only the lines read before the error, and Start stays off.
                     Script.Clear();
+                    buttonStartScript.Enabled = false;
                     //Read the contents of the file into a stream
                     while ((readLine = txtFile.ReadLine()) != null)
                     {
                         // Keep track of lines read
                         lineNum++;
 
-                        // Ignore Commented out lines
-                        if (readLine.Substring(0, 2) == "//") continue;
+                        // Ignore blank and commented out lines
+                        if (readLine.Length == 0 || readLine.StartsWith("//")) continue;
 
                         // Add to Script, verify commands 
                         else if ((readLine.Substring(0, 1) == "w" && readLine.Length == 5) ||
@@ -592,15 +593,14 @@ namespace Veni
                             return;
                         }
                     }
-
+                    // Allow start script
+                    buttonStartScript.Enabled = true;
                 }
             }
             catch
             {
                 MessageBox.Show("Failed to read script", "Failed");
             }
-            // Allow start script
-            buttonStartScript.Enabled = true;
         }
         // Sets up the GUI for script start/stop. Called at beginning and end of script.
         private void ScriptSetup(bool start)

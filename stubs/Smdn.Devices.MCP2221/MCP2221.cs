@@ -31,12 +31,17 @@ namespace Smdn.Devices.MCP2221
         public static explicit operator I2CAddress(byte address) => new I2CAddress(address);
     }
 
-    public class MCP2221
+    public class MCP2221 : IDisposable
     {
         // The one adapter on this machine: its pins and its target keep their state for the life of the process.
         static readonly MCP2221 simulatedAdapter = new MCP2221();
 
         public static MCP2221 Open() => simulatedAdapter;
+
+        // The simulated adapter holds no USB handle, so there is nothing to release.
+        public void Dispose()
+        {
+        }
 
         MCP2221()
         {

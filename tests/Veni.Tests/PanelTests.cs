@@ -26,9 +26,38 @@ namespace Veni.Tests
 
         void Click(string name) => Find<Button>(name).PerformClick();
 
-        // A check box has no PerformClick: raise its Click as a mouse click would.
-        void ClickCheckBox(string name) =>
-            typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(Find<CheckBox>(name), [EventArgs.Empty]);
+        // A check box has no PerformClick, and a button off the screen ignores it: raise its Click as a mouse click would.
+        static void RaiseClick(Control control) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(control, [EventArgs.Empty]);
+
+        void ClickCheckBox(string name) => RaiseClick(Find<CheckBox>(name));
+
+        // The constructor takes the script tab off the panel, so its controls are reached through the form's fields.
+        T Field<T>(string name) => (T)typeof(_MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(form)!;
+
+        // Clicks Upload and answers the file dialog with a file of these lines, or with Cancel when there are none.
+        // Any message box the upload shows is closed.
+        void UploadScript(params string[] lines)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "script.txt");
+            if (lines != null) File.WriteAllLines(path, lines);
+            using var answer = new System.Windows.Forms.Timer { Interval = 50 };
+            answer.Tick += (sender, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(open => open != form && open.Visible).ToArray())
+                {
+                    if (dialog.Text != "Open") dialog.Close();
+                    else if (lines == null) ((Button)dialog.CancelButton).PerformClick();
+                    else
+                    {
+                        dialog.Controls.OfType<ComboBox>().Single(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    }
+                }
+            };
+            answer.Start();
+            RaiseClick(Field<Button>("buttonUploadFile"));
+        }
 
         void SideBarWrite(byte register, string hex)
         {
@@ -133,6 +162,24 @@ namespace Veni.Tests
             Assert.Equal(0x04, value.Value);
             value.Value = 0x0A;
             Assert.Equal(0x00, value.Value);
+        }
+
+        [Fact]
+        public void ScriptUploadListsItsCommandsAndAllowsStartOnlyOnceLoaded()
+        {
+            var start = Field<Button>("buttonStartScript");
+            UploadScript(null);
+            Assert.False(start.Enabled);
+
+            UploadScript("// write then read back", "w1011", "r10", "");
+            Assert.Equal("script.txt", Field<Label>("labelFileName").Text);
+            Assert.Contains("Write 0x11 to Reg 0x10", Field<TextBox>("textBoxScriptCommands").Text);
+            Assert.Contains("Read Reg 0x10", Field<TextBox>("textBoxScriptCommands").Text);
+            Assert.True(start.Enabled);
+
+            UploadScript("w1011", "x");
+            Assert.Equal("N/A", Field<Label>("labelFileName").Text);
+            Assert.False(start.Enabled);
         }
 
         [Fact]

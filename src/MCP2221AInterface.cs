@@ -93,7 +93,7 @@ namespace Veni
                 {
                     // The value read is not used; the call only proves the adapter still answers,
                     // and a failure lands in the catch below.
-                    PinValue b = adapter.GP0.GetValue();
+                    adapter.GP0.GetValue();
                     isConnected = true;
                 }
                 else 
@@ -138,13 +138,13 @@ namespace Veni
         {
             // The register address leads the payload, e.g. regAddr 0x10 with data {0xAA, 0xBB}
             // sends 0x10 0xAA 0xBB in one transfer.
-            List<byte> outBytes = new List<byte>([regAddr, .. writeData]);
+            byte[] outBytes = [regAddr, .. writeData];
 
             try
             {
                 if (adapter is not null)
                 {
-                    adapter.I2C.Write((I2CAddress)I2CDeviceAddress, outBytes.ToArray(), 0, outBytes.Count);
+                    adapter.I2C.Write((I2CAddress)I2CDeviceAddress, outBytes, 0, outBytes.Length);
                 }
                 else
                 {

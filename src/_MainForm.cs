@@ -179,13 +179,10 @@ namespace Veni
         private bool I2C_Read(byte regAddr, byte numBytesToRead, byte[] readData)
         {
             string readStr = "Read - Reg: 0x" + regAddr.ToString("X2") + ", Data: 0x";
-            bool test;
             // Read from register
             try
             {
-                test = MCP.I2CRead(regAddr, numBytesToRead, readData);
-
-                if (test)
+                if (MCP.I2CRead(regAddr, numBytesToRead, readData))
                 {
                     // Display read data
                     foreach (var data in readData)
@@ -286,7 +283,7 @@ namespace Veni
         // Read button to read user registers
         private void UserRegsCheckboxes_ControlHandler(object? sender, EventArgs e)
         {
-            bool test = true;
+            bool readSucceeded = true;
             byte regAddr;
             TextBox targetReadTextBox;
             CheckBox cb0, cb1, cb2, cb3, cb4, cb5, cb6, cb7;
@@ -315,12 +312,12 @@ namespace Veni
             byte[] OneByte = new byte[1];
 
             // After a Read button the checkboxes and text turn blue (ReadingRegs true) to mark a
-            // value read from the device. The byte stays 0 if the read failed, and test then
+            // value read from the device. The byte stays 0 if the read failed, and readSucceeded then
             // clears the text box instead of ticking the boxes.
             if (s is Button)
             {
                 // Read register from device
-                test = I2C_Read(regAddr, 1, OneByte);
+                readSucceeded = I2C_Read(regAddr, 1, OneByte);
                 // Update checkboxes and textbox
                 targetReadTextBox.Text = OneByte[0].ToString("X2");
                 ReadingRegs = true;
@@ -390,7 +387,7 @@ namespace Veni
                 preVal = (byte)numClicked.Value;
             }
             // Update checkboxes according to read byte
-            if (test)
+            if (readSucceeded)
             {
                 ReadingRegs_CheckBoxes(cb7, cb6, cb5, cb4, cb3, cb2, cb1, cb0);
                 cb7.Checked = ((OneByte[0] >> 7) & 1) == 1;
@@ -482,16 +479,16 @@ namespace Veni
             // MaxLength 14 on the write box allows at most 7 bytes, so the byte cast cannot
             // overflow. Two hex characters make one byte, so an empty or odd-length text is
             // refused. For example, "0A1F" sends {0x0A, 0x1F}.
-            byte numBytesInText = (byte)textBoxSideBarI2C_Write.Text.Length;
+            byte numCharsInText = (byte)textBoxSideBarI2C_Write.Text.Length;
 
             // Checks for special cases, error
-            if (numBytesInText % 2 != 0 || numBytesInText == 0)
+            if (numCharsInText % 2 != 0 || numCharsInText == 0)
             {
                 MessageBox.Show("Invalid write data", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // Converts hex chars in textbox to bytes in list
-            for (int i = 0; i < numBytesInText; i += 2)
+            for (int i = 0; i < numCharsInText; i += 2)
             {
                 // Conversion to byte
                 byte b = Convert.ToByte(textBoxSideBarI2C_Write.Text.Substring(i, 2), 16);
@@ -673,8 +670,8 @@ namespace Veni
                     Invoke(new MethodInvoker(() => { textBoxScriptOutput.AppendText(writeText + " \r\n"); }));                    
                     // Read
                     byte[] readData = new byte[1];
-                    var readSucessful = await Task.Run(() => { return I2C_Read(0x01, 1, readData); });
-                    string readText = readSucessful ? "Read 0x" + readData[0].ToString("X2") + " from 0x01" : "Read Failed";
+                    var readSuccessful = await Task.Run(() => { return I2C_Read(0x01, 1, readData); });
+                    string readText = readSuccessful ? "Read 0x" + readData[0].ToString("X2") + " from 0x01" : "Read Failed";
 
                     Invoke(new MethodInvoker(() =>  { textBoxScriptOutput.AppendText(readText + " \r\n"); }));
                 }

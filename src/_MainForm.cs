@@ -234,20 +234,20 @@ namespace Veni
                 // Register 1 checkboxes and write number
                 case "0x01":
                     targetWriteBox = numUpDownReg0x01;
-                    cb0 = checkBoxReg0x01_b7; cb1 = checkBoxReg0x01_b6; cb2 = checkBoxReg0x01_b5; cb3 = checkBoxReg0x01_b4;
-                    cb4 = checkBoxReg0x01_b3; cb5 = checkBoxReg0x01_b2; cb6 = checkBoxReg0x01_b1; cb7 = checkBoxReg0x01_b0;
+                    cb7 = checkBoxReg0x01_b7; cb6 = checkBoxReg0x01_b6; cb5 = checkBoxReg0x01_b5; cb4 = checkBoxReg0x01_b4;
+                    cb3 = checkBoxReg0x01_b3; cb2 = checkBoxReg0x01_b2; cb1 = checkBoxReg0x01_b1; cb0 = checkBoxReg0x01_b0;
                     break;
                 default: MessageBox.Show("Error with UpdateWriteValue_CheckboxClick"); return;
             }
             // Concatenates each checkbox as a bit in byte onto numeric box.
-            newVal = (byte)((Convert.ToInt32(cb0.Checked) << 7) +    
-                            (Convert.ToInt32(cb1.Checked) << 6) +                           
-                            (Convert.ToInt32(cb2.Checked) << 5) +
-                            (Convert.ToInt32(cb3.Checked) << 4) +
-                            (Convert.ToInt32(cb4.Checked) << 3) +
-                            (Convert.ToInt32(cb5.Checked) << 2) +
-                            (Convert.ToInt32(cb6.Checked) << 1) +
-                            (Convert.ToInt32(cb7.Checked) << 0));
+            newVal = (byte)((Convert.ToInt32(cb7.Checked) << 7) +    
+                            (Convert.ToInt32(cb6.Checked) << 6) +                           
+                            (Convert.ToInt32(cb5.Checked) << 5) +
+                            (Convert.ToInt32(cb4.Checked) << 4) +
+                            (Convert.ToInt32(cb3.Checked) << 3) +
+                            (Convert.ToInt32(cb2.Checked) << 2) +
+                            (Convert.ToInt32(cb1.Checked) << 1) +
+                            (Convert.ToInt32(cb0.Checked) << 0));
             // Setting Value raises ValueChanged, which runs UserRegsCheckboxes_ControlHandler.
             // That call may move the value past the reserved bits 1 and 3 and redraw the
             // checkboxes.
@@ -255,7 +255,7 @@ namespace Veni
             // There have been cases that cause UpdateWriteValue_CheckboxClicked loop back 
             // to the read function and print ReadingRegs_CheckBoxes in blue.
             ReadingRegs = false;
-            ReadingRegs_CheckBoxes(cb7, cb6, cb5, cb4, cb3, cb2, cb1, cb0);
+            ReadingRegs_CheckBoxes(cb0, cb1, cb2, cb3, cb4, cb5, cb6, cb7);
         }
         // Read button reads a single field and prints it blue with ReadingRegs = true
         private void UserRegsOneFieldRead_Click(object? sender, EventArgs e)

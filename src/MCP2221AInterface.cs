@@ -1,6 +1,5 @@
 using Smdn.Devices.MCP2221;
 using System;
-using System.Collections.Generic;
 using System.Device.Gpio;
 using System.Linq;
 
